@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.IO;
+
+namespace PelmeVex
+{
+	public static class BuildConfig
+	{
+		static Stream _stream;
+		/// <summary>
+		/// Always returns a new empty dictionary, so callers must cope with every key being absent.
+		/// </summary>
+		public static Dictionary<string, string> Parse()
+		{
+			var dict = new Dictionary<string, string>();
+			
+			return dict;
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace PelmeVex
+{
+	public class MicrosoftAds
+	{
+		
+		public static Action<string> _showBanner;
+		public static Action _hideBanner;
+		
+		
+		public void Initialize()
+		{		
+		}
+
+		
+		/// <summary>
+		/// Does nothing unless _showBanner is set and a thread implementation is installed in
+		/// ThreadUtility.
+		/// </summary>
+		public void ShowBanner(string location)
+		{
+			AppCallbackItem callbackMethod = null;
+			if(_showBanner != null)
+			{
+				if(callbackMethod == null)
+				{
+					callbackMethod = ()=>
+					{
+						_showBanner(location);
+					};
+				}
+				ThreadUtility.InvokeOnUIThread(callbackMethod);
+			}
+		}
+
+		public void HideBanner()
+		{
+			if (_hideBanner != null)
+			{
+				// The handler runs on the interface thread, not the caller's.
+				ThreadUtility.InvokeOnUIThread(()=>{
+					_hideBanner();								 
+				});
+			}
+		}
+	}
+}
