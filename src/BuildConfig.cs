@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.IO;
 
+/* The purpose of the static stub is to simplify project setup: it stands in for the build settings of the phone app's package.
+ */
+
 namespace PelmeVex
 {
 	public static class BuildConfig

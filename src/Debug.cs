@@ -1,20 +1,22 @@
+using System;
+
 namespace PelmeVex
 {
 	internal static class Debug
 	{
-		/// <summary>
-		/// All three methods discard the message, so nothing is written anywhere.
-		/// </summary>
 		public static void Log(string msg)
 		{
+			Console.WriteLine(msg);
 		}
 		
 		public static void LogError(string msg)
 		{
+			Console.Error.WriteLine(msg);
 		}
 		
 		public static void LogWarning(string msg)
 		{
+			Console.Error.WriteLine(msg);
 		}
 	}
 }

@@ -1,5 +1,8 @@
 using System;
 
+/* The purpose of the static stub is to simplify project setup: it stands in for the ad network's interstitials.
+ */
+
 namespace PelmeVex
 {
 	public class GoogleAds

@@ -12,21 +12,24 @@ namespace PelmeVex
 		}
 		
 		/// <summary>
-		/// Reports true although nothing is cached, and neither CacheInterstitial nor
-		/// ShowInterstitial ever calls its callback.
+		/// Nothing is ever cached; CacheInterstitial and ShowInterstitial call back false at once.
 		/// </summary>
 		public static bool IsInterstitialCached(string location)
 		{
-			return true;
+			return false;
 		}
 
 
 		public static void CacheInterstitial(string location, Action<bool> completionAction)
 		{
+			if (completionAction != null)
+				completionAction(false);
 		}
 
 		public static void ShowInterstitial(string location, Action<bool> completionAction)
 		{
+			if (completionAction != null)
+				completionAction(false);
 		}
 	}
 }

@@ -1,5 +1,8 @@
 using System;
 
+/* The purpose of the static stub is to simplify project setup: Initialize stands in for the ad SDK.
+ */
+
 namespace PelmeVex
 {
 	public class MicrosoftAds

@@ -1,6 +1,7 @@
 using System;
 
 /* The low level interface to the Shop service
+ * The purpose of the static stub is to simplify project setup: it stands in for the Windows Store's billing.
  */
 namespace PelmeVex
 {
@@ -22,16 +23,19 @@ namespace PelmeVex
 		}
 		
 		/// <summary>
-		/// Returns false without calling completionAction, so callers waiting on the callback wait
-		/// forever.
+		/// Nothing can be bought: completionAction is called at once with FAILED, and false is returned.
 		/// </summary>
 		public static bool BuyItem(string productName, Action<EWindowsStorePurchaseResult, Guid> completionAction)
 		{
+			if (completionAction != null)
+				completionAction(EWindowsStorePurchaseResult.FAILED, Guid.Empty);
 			return false;
 		}
 
 		public static bool ConsumeItem(string productName, Guid transactionId, Action<EWindowsStorePurchaseResult> completionAction)
 		{
+			if (completionAction != null)
+				completionAction(EWindowsStorePurchaseResult.FAILED);
 			return false;
 		}
 		

@@ -1,3 +1,8 @@
+using System.Globalization;
+
+/* The purpose of the static stub is to simplify project setup: OpenURL stands in for the system's launcher.
+ */
+
 namespace PelmeVex
 {
 	public static class WinRTUtils
@@ -6,12 +11,9 @@ namespace PelmeVex
 		{
 		}
 		
-		/// <summary>
-		/// Fixed value regardless of device settings.
-		/// </summary>
 		public static string GetLocalCountry()
 		{
-			return "en_GB";
+			return CultureInfo.CurrentCulture.Name.Replace('-', '_');
 		}
 	}
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 
+/* The purpose of the static stub is to simplify project setup: it stands in for the phone's Start-screen tiles.
+ */
+
 namespace PelmeVex
 {
 	public class WindowsPhoneTiles

@@ -1,3 +1,6 @@
+/* The purpose of the static stub is to simplify project setup: it stands in for the system's notifications.
+ */
+
 namespace PelmeVex
 {
 	public struct NotificationOnlyImageData
