@@ -23,17 +23,12 @@ namespace PelmeVex
 		/// </summary>
 		public void ShowBanner(string location)
 		{
-			AppCallbackItem callbackMethod = null;
 			if(_showBanner != null)
 			{
-				if(callbackMethod == null)
+				ThreadUtility.InvokeOnUIThread(()=>
 				{
-					callbackMethod = ()=>
-					{
-						_showBanner(location);
-					};
-				}
-				ThreadUtility.InvokeOnUIThread(callbackMethod);
+					_showBanner(location);
+				});
 			}
 		}
 
