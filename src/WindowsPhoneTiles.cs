@@ -21,7 +21,7 @@ namespace PelmeVex
 		}
 		
 		/// <summary>
-		/// These fields are declared, but the shown methods never read them.
+		/// These fields are declared, but the methods below never read them.
 		/// </summary>
 		private static Queue<LiveTileData> _liveTileDataQueue = new Queue<LiveTileData>();
 		private static bool _processingTile = false;
